@@ -1,0 +1,9 @@
+namespace RalvoTix.Language
+{
+    /// <summary>
+    /// Marks a class as a table row.
+    /// </summary>
+    public interface IEntity
+    {
+    }
+}
