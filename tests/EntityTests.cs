@@ -13,7 +13,7 @@ namespace RalvoTix.Entity.Tests
         public void EveryTableClassIsAnEntityThatGenericCodeCreates()
         {
             var tables = typeof(Siparis).Assembly.GetTypes()
-                .Where(t => t.IsClass && t.Namespace!.StartsWith("RalvoTix.Entity.Models.Verim.Tables."))
+                .Where(t => t.IsClass && t.Namespace?.StartsWith("RalvoTix.Entity.Models.Verim.Tables.") == true)
                 .ToList();
 
             var create = typeof(EntityTests).GetMethod(nameof(Create), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)!;
