@@ -11,8 +11,8 @@ namespace RalvoTix.Entity.Models.Verim.Tables.TabloDegistirenKisiTables
         public int TabloDegKisiId { get; set; }
         public string? DosyaAdi { get; set; }
         /// <summary>
-        /// Combine EklenmeTarihi.Date with EklenmeSaati to get one instant. For example, a date plus
-        /// 14:30 gives that day at 14:30.
+        /// Combine EklenmeTarihi.Date with EklenmeSaati to get one instant. For example, a date
+        /// plus 14:30 gives that day at 14:30.
         /// </summary>
         public DateTime? EklenmeTarihi { get; set; }
         public TimeSpan? EklenmeSaati { get; set; }
